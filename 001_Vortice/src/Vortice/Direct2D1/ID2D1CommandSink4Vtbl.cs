@@ -1,0 +1,56 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using Vortice;
+using Vortice.Mathematics;
+using Size2 = System.Drawing.Size;
+using Size2F = System.Numerics.Vector2;
+using Point = System.Drawing.Point;
+using PointF = System.Numerics.Vector2;
+using Vector2 = System.Numerics.Vector2;
+using Matrix3x2 = System.Numerics.Matrix3x2;
+using Matrix4x4 = System.Numerics.Matrix4x4;
+using Rectangle = System.Drawing.Rectangle;
+using RectangleF = System.Numerics.Vector4;
+using Microsoft.Win32;
+using FILETIME = System.Runtime.InteropServices.ComTypes.FILETIME;
+using SharpGen.Runtime;
+
+#nullable disable
+namespace Vortice.Direct2D1
+{
+  /// <summary>
+  /// The slot that ID2D1CommandSink4 adds after ID2D1CommandSink3's (slot 33).
+  /// </summary>
+  internal static class ID2D1CommandSink4Vtbl
+  {
+        
+    [UnmanagedCallersOnly(CallConvs = new Type[] { typeof( CallConvStdcall ) })]
+    private static int SetPrimitiveBlend2Impl_(IntPtr thisObject, int _primitiveBlend)
+    {
+      ID2D1CommandSink4 ID2D1CommandSink4 = CppObjectShadow.ToCallback<ID2D1CommandSink4>(thisObject);
+
+      try
+      {
+        var _primitiveBlendLocalCopy = (Vortice.Direct2D1.PrimitiveBlend) _primitiveBlend;
+        var primitiveBlend = _primitiveBlendLocalCopy;
+        ID2D1CommandSink4.SetPrimitiveBlend2(primitiveBlend);
+        return Result.Ok.Code;
+      }
+      catch (System.Exception ex)
+      {
+        if (ID2D1CommandSink4 is IExceptionCallback callback) { callback.RaiseException( ex ); }
+
+        return Result.GetResultFromException(ex).Code;
+      } // try
+    } // SetPrimitiveBlend2Impl_
+
+    public static unsafe readonly IntPtr[] Vtbl = new IntPtr[]
+    {
+      (nint)(delegate* unmanaged[Stdcall ]<IntPtr, int, int>)&SetPrimitiveBlend2Impl_,
+    };
+  }
+}
+
+
+#nullable restore

@@ -46,10 +46,40 @@ namespace Vortice.DirectWrite
             BidiLevel = @ref.BidiLevel;
         }
 
+        /// <summary>The arrays go out as native copies, which __MarshalFree frees.</summary>
+        internal void __MarshalTo(ref __Native @ref)
+        {
+            @ref.FontFace = FontFace == null ? IntPtr.Zero : FontFace.NativePointer;
+            @ref.FontSize = FontSize;
+            @ref.GlyphCount = GlyphCount;
+            @ref.Indices = WriteArray(Indices);
+            @ref.Advances = WriteArray(Advances);
+            @ref.Offsets = WriteArray(Offsets);
+            @ref.IsSideways = IsSideways;
+            @ref.BidiLevel = BidiLevel;
+        }
+
+        internal void __MarshalFree(ref __Native @ref)
+        {
+            Marshal.FreeHGlobal(@ref.Indices);
+            Marshal.FreeHGlobal(@ref.Advances);
+            Marshal.FreeHGlobal(@ref.Offsets);
+        }
+
         /// <summary>Copies count items from native memory; a null pointer gives null.</summary>
         internal static unsafe T[] ReadArray<T>(IntPtr source, int count) where T : unmanaged
         {
             return source == IntPtr.Zero ? null : new ReadOnlySpan<T>((void*)source, count).ToArray();
+        }
+
+        /// <summary>Copies an array to new native memory (free it with FreeHGlobal); null gives zero.</summary>
+        internal static unsafe IntPtr WriteArray<T>(T[] source) where T : unmanaged
+        {
+            if (source == null)
+                return IntPtr.Zero;
+            IntPtr copy = Marshal.AllocHGlobal(source.Length * sizeof(T));
+            source.CopyTo(new Span<T>((void*)copy, source.Length));
+            return copy;
         }
     }
 }

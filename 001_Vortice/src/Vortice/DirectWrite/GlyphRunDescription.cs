@@ -32,5 +32,22 @@ namespace Vortice.DirectWrite
             ClusterMap = GlyphRun.ReadArray<ushort>(@ref.ClusterMap, @ref.StringLength);
             TextPosition = @ref.TextPosition;
         }
+
+        /// <summary>The strings and the cluster map go out as native copies, which __MarshalFree frees.</summary>
+        internal void __MarshalTo(ref __Native @ref)
+        {
+            @ref.LocaleName = Marshal.StringToHGlobalUni(LocaleName);
+            @ref.Text = Marshal.StringToHGlobalUni(Text);
+            @ref.StringLength = Text == null ? 0 : Text.Length;
+            @ref.ClusterMap = GlyphRun.WriteArray(ClusterMap);
+            @ref.TextPosition = TextPosition;
+        }
+
+        internal void __MarshalFree(ref __Native @ref)
+        {
+            Marshal.FreeHGlobal(@ref.LocaleName);
+            Marshal.FreeHGlobal(@ref.Text);
+            Marshal.FreeHGlobal(@ref.ClusterMap);
+        }
     }
 }

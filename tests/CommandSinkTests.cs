@@ -62,10 +62,10 @@ public unsafe class CommandSinkTests
         public void SetPrimitiveBlend1(PrimitiveBlend primitiveBlend) => Log("SetPrimitiveBlend1", primitiveBlend);
         public void DrawInk(ID2D1Ink ink, ID2D1Brush brush, ID2D1InkStyle inkStyle) => Log("DrawInk", ink, brush, inkStyle);
         public void DrawGradientMesh(ID2D1GradientMesh gradientMesh) => Log("DrawGradientMesh", gradientMesh);
-        public void DrawGdiMetafile(ID2D1GdiMetafile gdiMetafile, RawRectF destinationRectangle, RawRectF sourceRectangle) => Log("DrawGdiMetafile2", gdiMetafile, destinationRectangle, sourceRectangle);
+        public void DrawGdiMetafile(ID2D1GdiMetafile gdiMetafile, RawRectF? destinationRectangle, RawRectF? sourceRectangle) => Log("DrawGdiMetafile2", gdiMetafile, destinationRectangle, sourceRectangle);
         public void DrawSpriteBatch(ID2D1SpriteBatch spriteBatch, int startIndex, int spriteCount, ID2D1Bitmap bitmap, BitmapInterpolationMode interpolationMode, SpriteOptions spriteOptions) => Log("DrawSpriteBatch", spriteBatch, startIndex, spriteCount, bitmap, interpolationMode, spriteOptions);
         public void SetPrimitiveBlend2(PrimitiveBlend primitiveBlend) => Log("SetPrimitiveBlend2", primitiveBlend);
-        public void BlendImage(ID2D1Image image, BlendMode blendMode, Vector2 targetOffset, RawRectF imageRectangle, InterpolationMode interpolationMode) => Log("BlendImage", image, blendMode, targetOffset, imageRectangle, interpolationMode);
+        public void BlendImage(ID2D1Image image, BlendMode blendMode, Vector2? targetOffset, RawRectF? imageRectangle, InterpolationMode interpolationMode) => Log("BlendImage", image, blendMode, targetOffset, imageRectangle, interpolationMode);
     }
 
     private sealed class NativeObject : Vortice.DXGI.IVirtualSurfaceUpdatesCallbackNativeBase
@@ -171,8 +171,8 @@ public unsafe class CommandSinkTests
         {
             new object[] { "DrawGeometry", Other, null, 2f, null },
             new object[] { "DrawImage", Other, Vector2.Zero, default(RawRectF), InterpolationMode.Linear, CompositeMode.SourceIn },
-            new object[] { "DrawGdiMetafile2", null, default(RawRectF), default(RawRectF) },
-            new object[] { "BlendImage", Other, BlendMode.Multiply, Vector2.Zero, default(RawRectF), InterpolationMode.NearestNeighbor },
+            new object[] { "DrawGdiMetafile2", null, null, null },
+            new object[] { "BlendImage", Other, BlendMode.Multiply, null, null, InterpolationMode.NearestNeighbor },
         }, sink.Calls);
     }
 

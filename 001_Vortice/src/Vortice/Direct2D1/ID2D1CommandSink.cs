@@ -54,7 +54,7 @@ namespace Vortice.Direct2D1
   {
     void DrawInk(ID2D1Ink ink, ID2D1Brush brush, ID2D1InkStyle inkStyle);
     void DrawGradientMesh(ID2D1GradientMesh gradientMesh);
-    void DrawGdiMetafile(ID2D1GdiMetafile gdiMetafile, RawRectF destinationRectangle, RawRectF sourceRectangle);
+    void DrawGdiMetafile(ID2D1GdiMetafile gdiMetafile, RawRectF? destinationRectangle, RawRectF? sourceRectangle);
   }
 
   [Guid("18079135-4cf3-4868-bc8e-06067e6d242d"), Vtbl(typeof(ID2D1CommandSink3Vtbl))]
@@ -72,7 +72,7 @@ namespace Vortice.Direct2D1
   [Guid("7047dd26-b1e7-44a7-959a-8349e2144fa8"), Vtbl(typeof(ID2D1CommandSink5Vtbl))]
   public partial interface ID2D1CommandSink5 : ID2D1CommandSink4
   {
-    void BlendImage(ID2D1Image image, BlendMode blendMode, Vector2 targetOffset, RawRectF imageRectangle, InterpolationMode interpolationMode);
+    void BlendImage(ID2D1Image image, BlendMode blendMode, Vector2? targetOffset, RawRectF? imageRectangle, InterpolationMode interpolationMode);
   }
 }
 

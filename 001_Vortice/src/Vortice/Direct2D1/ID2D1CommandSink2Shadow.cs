@@ -121,10 +121,9 @@ namespace Vortice.Direct2D1
                         __sourceRectangle__ = new RawRectF?();
                     }
                     gdiMetafile = __gdiMetafile__ == IntPtr.Zero ? null : new ID2D1GdiMetafile(__gdiMetafile__);
-                    // Both rectangles are always passed as values here, so a null pointer arrives
-                    // as a zero rectangle, not as null.
-                    __destinationRectangle__ = destinationRectangle;
-                    __sourceRectangle__ = sourceRectangle;
+                    // A null rectangle pointer is passed as null; otherwise the copied rectangle.
+                    __destinationRectangle__ = (IntPtr)_destinationRectangle == IntPtr.Zero ? null : destinationRectangle;
+                    __sourceRectangle__ = (IntPtr)_sourceRectangle == IntPtr.Zero ? null : sourceRectangle;
                     __this.DrawGdiMetafile(gdiMetafile, __destinationRectangle__, __sourceRectangle__);
                     return Result.Ok.Code;
                 }

@@ -78,9 +78,9 @@ namespace Vortice.Direct2D1
       {
         var __nint = ((IntPtr)_gdiMetafile);
         var gdiMetafile = __nint == IntPtr.Zero ? null : new ID2D1GdiMetafile(__nint);
-        // Both rectangles are optional: a null pointer becomes a zero RawRectF.
-        var destinationRectangle = (_destinationRectangle == null) ? default(RawRectF) : Unsafe.AsRef<RawRectF>(_destinationRectangle);
-        var sourceRectangle = (_sourceRectangle == null) ? default(RawRectF) : Unsafe.AsRef<RawRectF>(_sourceRectangle);
+        // Both rectangles are optional: a null pointer is passed as null.
+        var destinationRectangle = (_destinationRectangle == null) ? (RawRectF?)null : Unsafe.AsRef<RawRectF>(_destinationRectangle);
+        var sourceRectangle = (_sourceRectangle == null) ? (RawRectF?)null : Unsafe.AsRef<RawRectF>(_sourceRectangle);
         ID2D1CommandSink2.DrawGdiMetafile(gdiMetafile, destinationRectangle, sourceRectangle);
         return Result.Ok.Code;
       }

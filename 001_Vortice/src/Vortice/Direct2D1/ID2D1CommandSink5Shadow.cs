@@ -42,8 +42,8 @@ namespace Vortice.Direct2D1
                     BlendMode blendMode = (BlendMode)_blendMode;
                     Vector2 targetOffset;
                     Vector2? __targetOffset__;
-                    // A null offset pointer is read as the zero vector; otherwise the vector is
-                    // copied out of native memory.
+                    // A null offset pointer is passed as null; otherwise the vector is copied out
+                    // of native memory.
                     if ((IntPtr)_targetOffset == IntPtr.Zero)
                     {
                         targetOffset = default(Vector2);
@@ -56,7 +56,7 @@ namespace Vortice.Direct2D1
                     }
                     RawRectF imageRectangle;
                     RawRectF? __imageRectangle__;
-                    // A null rectangle pointer gives a zero rectangle; otherwise the rectangle is
+                    // A null rectangle pointer is passed as null; otherwise the rectangle is
                     // copied.
                     if ((IntPtr)_imageRectangle == IntPtr.Zero)
                     {
@@ -70,10 +70,10 @@ namespace Vortice.Direct2D1
                     }
                     InterpolationMode interpolationMode = (InterpolationMode)_interpolationMode;
                     image = _image_ == IntPtr.Zero ? null : new ID2D1Image(_image_);
-                    // Offset and rectangle are always passed with a value, so the managed method
-                    // cannot tell an omitted argument from a zero one.
-                    __targetOffset__ = targetOffset;
-                    __imageRectangle__ = imageRectangle;
+                    // An omitted offset or rectangle stays null, so the managed method can tell it
+                    // from a zero one.
+                    __targetOffset__ = (IntPtr)_targetOffset == IntPtr.Zero ? null : targetOffset;
+                    __imageRectangle__ = (IntPtr)_imageRectangle == IntPtr.Zero ? null : imageRectangle;
                     __this.BlendImage(image, blendMode, __targetOffset__, __imageRectangle__, interpolationMode);
                     return Result.Ok.Code;
                 }

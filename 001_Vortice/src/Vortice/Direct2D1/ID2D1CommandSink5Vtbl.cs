@@ -35,9 +35,9 @@ namespace Vortice.Direct2D1
         var __nint = ((IntPtr)_image);
         var image = __nint == IntPtr.Zero ? null : new ID2D1Image(__nint);
         var blendMode = (Vortice.Direct2D1.BlendMode) _blendMode;
-        // The offset and the rectangle are optional: a null pointer becomes a zero value.
-        var targetOffset = (_targetOffset == null) ? default(PointF) : Unsafe.AsRef<PointF>(_targetOffset);
-        var imageRectangle = (_imageRectangle == null) ? default(RawRectF) : Unsafe.AsRef<RawRectF>(_imageRectangle);
+        // The offset and the rectangle are optional: a null pointer is passed as null.
+        var targetOffset = (_targetOffset == null) ? (PointF?)null : Unsafe.AsRef<PointF>(_targetOffset);
+        var imageRectangle = (_imageRectangle == null) ? (RawRectF?)null : Unsafe.AsRef<RawRectF>(_imageRectangle);
         var interpolationMode = (Vortice.Direct2D1.InterpolationMode) _interpolationMode;
         ID2D1CommandSink5.BlendImage(image, blendMode, targetOffset, imageRectangle, interpolationMode);
         return Result.Ok.Code;

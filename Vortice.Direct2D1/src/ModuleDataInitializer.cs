@@ -28,11 +28,11 @@ internal static class ModuleDataInitializer
         SharpGen.Runtime.Result.Register(unchecked((int)0x88990003), "Vortice.Direct2D1", "D2DERR_UNSUPPORTED_OPERATION", "UnsupportedOperation", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88990004), "Vortice.Direct2D1", "D2DERR_SCANNER_FAILED", "ScannerFailed", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88990005), "Vortice.Direct2D1", "D2DERR_SCREEN_ACCESS_DENIED", "ScreenAccessDenied", null);
-        SharpGen.Runtime.Result.Register(unchecked((int)0x88990006), "Vortice.Direct2D1", "D2DERR_DISPLAY_STATE_INVALID", "DisplayStateInverseAlid", null);
+        SharpGen.Runtime.Result.Register(unchecked((int)0x88990006), "Vortice.Direct2D1", "D2DERR_DISPLAY_STATE_INVALID", "DisplayStateInvalid", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88990007), "Vortice.Direct2D1", "D2DERR_ZERO_VECTOR", "ZeroVector", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88990008), "Vortice.Direct2D1", "D2DERR_INTERNAL_ERROR", "InternalError", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88990009), "Vortice.Direct2D1", "D2DERR_DISPLAY_FORMAT_NOT_SUPPORTED", "DisplayFormatNotSupported", null);
-        SharpGen.Runtime.Result.Register(unchecked((int)0x8899000A), "Vortice.Direct2D1", "D2DERR_INVALID_CALL", "InverseAlidCall", null);
+        SharpGen.Runtime.Result.Register(unchecked((int)0x8899000A), "Vortice.Direct2D1", "D2DERR_INVALID_CALL", "InvalidCall", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x8899000B), "Vortice.Direct2D1", "D2DERR_NO_HARDWARE_DEVICE", "NoHardwareDevice", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x8899000C), "Vortice.Direct2D1", "D2DERR_RECREATE_TARGET", "RecreateTarget", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x8899000D), "Vortice.Direct2D1", "D2DERR_TOO_MANY_SHADER_ELEMENTS", "TooManyShaderElements", null);
@@ -55,23 +55,23 @@ internal static class ModuleDataInitializer
         SharpGen.Runtime.Result.Register(unchecked((int)0x8899001B), "Vortice.Direct2D1", "D2DERR_TEXT_EFFECT_IS_WRONG_TYPE", "TextEffectIsWrongType", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x8899001C), "Vortice.Direct2D1", "D2DERR_TEXT_RENDERER_NOT_RELEASED", "TextRendererNotReleased", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x8899001D), "Vortice.Direct2D1", "D2DERR_EXCEEDS_MAX_BITMAP_SIZE", "ExceedsMaxBitmapSize", null);
-        SharpGen.Runtime.Result.Register(unchecked((int)0x8899001E), "Vortice.Direct2D1", "D2DERR_INVALID_GRAPH_CONFIGURATION", "InverseAlidGraphConfiguration", null);
-        SharpGen.Runtime.Result.Register(unchecked((int)0x8899001F), "Vortice.Direct2D1", "D2DERR_INVALID_INTERNAL_GRAPH_CONFIGURATION", "InverseAlidInternalGraphConfiguration", null);
+        SharpGen.Runtime.Result.Register(unchecked((int)0x8899001E), "Vortice.Direct2D1", "D2DERR_INVALID_GRAPH_CONFIGURATION", "InvalidGraphConfiguration", null);
+        SharpGen.Runtime.Result.Register(unchecked((int)0x8899001F), "Vortice.Direct2D1", "D2DERR_INVALID_INTERNAL_GRAPH_CONFIGURATION", "InvalidInternalGraphConfiguration", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88990020), "Vortice.Direct2D1", "D2DERR_CYCLIC_GRAPH", "CyclicGraph", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88990021), "Vortice.Direct2D1", "D2DERR_BITMAP_CANNOT_DRAW", "BitmapCannotDraw", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88990022), "Vortice.Direct2D1", "D2DERR_OUTSTANDING_BITMAP_REFERENCES", "OutstandingBitmapReferences", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88990023), "Vortice.Direct2D1", "D2DERR_ORIGINAL_TARGET_NOT_BOUND", "OriginalTargetNotBound", null);
-        SharpGen.Runtime.Result.Register(unchecked((int)0x88990024), "Vortice.Direct2D1", "D2DERR_INVALID_TARGET", "InverseAlidTarget", null);
+        SharpGen.Runtime.Result.Register(unchecked((int)0x88990024), "Vortice.Direct2D1", "D2DERR_INVALID_TARGET", "InvalidTarget", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88990025), "Vortice.Direct2D1", "D2DERR_BITMAP_BOUND_AS_TARGET", "BitmapBoundAsTarget", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88990026), "Vortice.Direct2D1", "D2DERR_INSUFFICIENT_DEVICE_CAPABILITIES", "InsufficientDeviceCapabilities", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88990027), "Vortice.Direct2D1", "D2DERR_INTERMEDIATE_TOO_LARGE", "IntermediateTooLarge", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88990028), "Vortice.Direct2D1", "D2DERR_EFFECT_IS_NOT_REGISTERED", "EffectIsNotRegistered", null);
-        SharpGen.Runtime.Result.Register(unchecked((int)0x88990029), "Vortice.Direct2D1", "D2DERR_INVALID_PROPERTY", "InverseAlidProperty", null);
+        SharpGen.Runtime.Result.Register(unchecked((int)0x88990029), "Vortice.Direct2D1", "D2DERR_INVALID_PROPERTY", "InvalidProperty", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x8899002A), "Vortice.Direct2D1", "D2DERR_NO_SUBPROPERTIES", "NoSubproperties", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x8899002B), "Vortice.Direct2D1", "D2DERR_PRINT_JOB_CLOSED", "PrintJobClosed", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x8899002C), "Vortice.Direct2D1", "D2DERR_PRINT_FORMAT_NOT_SUPPORTED", "PrintFormatNotSupported", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x8899002D), "Vortice.Direct2D1", "D2DERR_TOO_MANY_TRANSFORM_INPUTS", "TooManyTransformInputs", null);
-        SharpGen.Runtime.Result.Register(unchecked((int)0x8899002E), "Vortice.Direct2D1", "D2DERR_INVALID_GLYPH_IMAGE", "InverseAlidGlyphImage", null);
+        SharpGen.Runtime.Result.Register(unchecked((int)0x8899002E), "Vortice.Direct2D1", "D2DERR_INVALID_GLYPH_IMAGE", "InvalidGlyphImage", null);
         // 0x2000 is positive as int, like 0x7A and 0x2 above, so it is not treated as a failure by
         // sign alone.
         SharpGen.Runtime.Result.Register(unchecked((int)0x2000), "Vortice.Direct2D1", "WINCODEC_ERR_BASE", "Base", null);
@@ -130,7 +130,7 @@ internal static class ModuleDataInitializer
         SharpGen.Runtime.Result.Register(unchecked((int)0x88982F90), "Vortice.Direct2D1", "WINCODEC_ERR_INVALIDQUERYREQUEST", "InvalidQueryRequest", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88982F91), "Vortice.Direct2D1", "WINCODEC_ERR_UNEXPECTEDMETADATATYPE", "UnexpectedMetadataType", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88982F92), "Vortice.Direct2D1", "WINCODEC_ERR_REQUESTONLYVALIDATMETADATAROOT", "RequestOnlyValidatMetadataRoot", null);
-        SharpGen.Runtime.Result.Register(unchecked((int)0x88982F93), "Vortice.Direct2D1", "WINCODEC_ERR_INVALIDQUERYCHARACTER", "InverseAlidquerycharacter", null);
+        SharpGen.Runtime.Result.Register(unchecked((int)0x88982F93), "Vortice.Direct2D1", "WINCODEC_ERR_INVALIDQUERYCHARACTER", "Invalidquerycharacter", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88982F94), "Vortice.Direct2D1", "WINCODEC_ERR_WIN32ERROR", "Win32Error", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88982F95), "Vortice.Direct2D1", "WINCODEC_ERR_INVALIDPROGRESSIVELEVEL", "InvalidProgressiveLevel", null);
         SharpGen.Runtime.Result.Register(unchecked((int)0x88982F96), "Vortice.Direct2D1", "WINCODEC_ERR_INVALIDJPEGSCANINDEX", "InvalidJpegScanIndex", null);

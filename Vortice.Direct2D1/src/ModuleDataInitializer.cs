@@ -18,8 +18,8 @@ internal static class ModuleDataInitializer
         // 0x7A and 0x2 have the top bit clear, so as int they are positive and would not count as
         // failures by sign. They are registered only so the name and description are available
         // when such a value is reported.
-        SharpGen.Runtime.Result.Register(unchecked((int)0x7A), "Vortice.Direct2D1", "D2DERR_INSUFFICIENT_BUFFER", "InsufficientBuffer", null);
-        SharpGen.Runtime.Result.Register(unchecked((int)0x2), "Vortice.Direct2D1", "D2DERR_FILE_NOT_FOUND", "FileNotFound", null);
+        SharpGen.Runtime.Result.Register(0x7A, "Vortice.Direct2D1", "D2DERR_INSUFFICIENT_BUFFER", "InsufficientBuffer", null);
+        SharpGen.Runtime.Result.Register(0x2, "Vortice.Direct2D1", "D2DERR_FILE_NOT_FOUND", "FileNotFound", null);
         // Codes from 0x88990001 to 0x8899002E are consecutive, so a new code belongs at the next
         // value in sequence. Each value must stay unique within this range, or one name would
         // shadow another.
@@ -74,7 +74,7 @@ internal static class ModuleDataInitializer
         SharpGen.Runtime.Result.Register(unchecked((int)0x8899002E), "Vortice.Direct2D1", "D2DERR_INVALID_GLYPH_IMAGE", "InvalidGlyphImage", null);
         // 0x2000 is positive as int, like 0x7A and 0x2 above, so it is not treated as a failure by
         // sign alone.
-        SharpGen.Runtime.Result.Register(unchecked((int)0x2000), "Vortice.Direct2D1", "WINCODEC_ERR_BASE", "Base", null);
+        SharpGen.Runtime.Result.Register(0x2000, "Vortice.Direct2D1", "WINCODEC_ERR_BASE", "Base", null);
         // The values 0x80004005, 0x80070057, 0x8007000E, 0x80004001, 0x80004004, 0x80070005 and
         // 0x80070216 are general system results that are also used under WINCODEC names.
         // Registering them here attaches this module's names and descriptions to codes that calls

@@ -372,164 +372,163 @@ internal static class SharpGenModuleInitializer
         SharpGen.Runtime.TypeDataStorage.Storage<global::Vortice.DirectWrite.IDWriteTextRenderer>.SourceVtbl = Vortice.DirectWrite.IDWriteTextRendererVtbl.Vtbl;
         SharpGen.Runtime.TypeDataStorage.Storage<global::Vortice.DirectWrite.IDWriteTextRenderer1>.SourceVtbl = Vortice.DirectWrite.IDWriteTextRenderer1Vtbl.Vtbl;
         // A single helper instance is reused for all 31 registrations below.
-        SharpGen.Runtime.TypeDataRegistrationHelper TypeDataStorage_17_1;
         // Starts from default, so the first group begins with no tables added.
-        TypeDataStorage_17_1 = default;
+        SharpGen.Runtime.TypeDataRegistrationHelper registrationHelper = default;
         // Every registration group follows one pattern: ComObjectVtbl first, then the table of
         // each ancestor interface from the root down, then the type's own table, and then Register
         // for that type. In a native interface, the slots of a derived interface follow those of
         // its base in the same order. Listing a table out of place would shift every slot after
         // it, so the managed methods would no longer line up with the slots the native side calls
         // by position.
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSinkVtbl.Vtbl);
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSinkVtbl.Vtbl);
         // Register ends the group for ID2D1CommandSink. Each of the 31 types that has a SourceVtbl
         // above appears in exactly one group here.
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1CommandSink>();
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1CommandSink>();
         // Each group starts again from ComObjectVtbl and repeats its whole chain. A group never
         // relies on tables added for the type registered before it, so groups can be added,
         // removed or reordered as whole units.
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1SimplifiedGeometrySinkVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1SimplifiedGeometrySink>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1TessellationSinkVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1TessellationSink>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1TransformNodeVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1TransformNode>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSinkVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSink1Vtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1CommandSink1>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSinkVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSink1Vtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSink2Vtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1CommandSink2>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSinkVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSink1Vtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSink2Vtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSink3Vtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1CommandSink3>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSinkVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSink1Vtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSink2Vtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSink3Vtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSink4Vtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1CommandSink4>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1SimplifiedGeometrySinkVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1SimplifiedGeometrySink>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1TessellationSinkVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1TessellationSink>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1TransformNodeVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1TransformNode>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSinkVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSink1Vtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1CommandSink1>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSinkVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSink1Vtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSink2Vtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1CommandSink2>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSinkVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSink1Vtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSink2Vtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSink3Vtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1CommandSink3>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSinkVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSink1Vtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSink2Vtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSink3Vtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSink4Vtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1CommandSink4>();
         // This is the longest chain. ID2D1CommandSink5 lists seven tables: ComObjectVtbl, then
         // CommandSink and CommandSink1 through CommandSink5, each extending the one before. A
         // further version would need a new group that repeats all seven and appends its own table.
         // It would also need its own Guid line and SourceVtbl line above.
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSinkVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSink1Vtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSink2Vtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSink3Vtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSink4Vtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1CommandSink5Vtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1CommandSink5>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSinkVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSink1Vtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSink2Vtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSink3Vtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSink4Vtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1CommandSink5Vtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1CommandSink5>();
         // ComputeTransform sits on Transform, which sits on TransformNode, so the three tables go
         // in that order. DrawTransform and SourceTransform below follow the same chain. Transform
         // itself stops after its own table.
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1TransformNodeVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1TransformVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1ComputeTransformVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1ComputeTransform>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1TransformNodeVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1TransformVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1DrawTransformVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1DrawTransform>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1EffectImplVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1EffectImpl>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1GdiMetafileSinkVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1GdiMetafileSink>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1TransformNodeVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1TransformVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1ComputeTransformVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1ComputeTransform>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1TransformNodeVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1TransformVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1DrawTransformVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1DrawTransform>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1EffectImplVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1EffectImpl>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1GdiMetafileSinkVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1GdiMetafileSink>();
         // GdiMetafileSink1 repeats GdiMetafileSink's table before its own, following the same
         // base-first rule as the other chains.
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1GdiMetafileSinkVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1GdiMetafileSink1Vtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1GdiMetafileSink1>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1GdiMetafileSinkVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1GdiMetafileSink1Vtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1GdiMetafileSink1>();
         // GeometrySink extends SimplifiedGeometrySink, so that table comes before its own. Its
         // Guid still differs from SimplifiedGeometrySink's: 752420511 against 752420510. An
         // identifier names only the most derived interface, and the base tables in a chain do not
         // change it.
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1SimplifiedGeometrySinkVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1GeometrySinkVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1GeometrySink>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1TransformNodeVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1TransformVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1SourceTransformVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1SourceTransform>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1TransformNodeVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.Direct2D1.ID2D1TransformVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.Direct2D1.ID2D1Transform>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteFontCollectionLoaderVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.DirectWrite.IDWriteFontCollectionLoader>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteFontFileEnumeratorVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.DirectWrite.IDWriteFontFileEnumerator>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteFontFileLoaderVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.DirectWrite.IDWriteFontFileLoader>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteFontFileStreamVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.DirectWrite.IDWriteFontFileStream>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteInlineObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.DirectWrite.IDWriteInlineObject>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWritePixelSnappingVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.DirectWrite.IDWritePixelSnapping>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1SimplifiedGeometrySinkVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1GeometrySinkVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1GeometrySink>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1TransformNodeVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1TransformVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1SourceTransformVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1SourceTransform>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1TransformNodeVtbl.Vtbl);
+        registrationHelper.Add(Vortice.Direct2D1.ID2D1TransformVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.Direct2D1.ID2D1Transform>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteFontCollectionLoaderVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.DirectWrite.IDWriteFontCollectionLoader>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteFontFileEnumeratorVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.DirectWrite.IDWriteFontFileEnumerator>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteFontFileLoaderVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.DirectWrite.IDWriteFontFileLoader>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteFontFileStreamVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.DirectWrite.IDWriteFontFileStream>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteInlineObjectVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.DirectWrite.IDWriteInlineObject>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWritePixelSnappingVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.DirectWrite.IDWritePixelSnapping>();
         // The remote font file loader extends the plain font file loader, so the loader's table
         // comes first. The remote stream group below does the same with the font file stream's
         // table.
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteFontFileLoaderVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteRemoteFontFileLoaderVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.DirectWrite.IDWriteRemoteFontFileLoader>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteFontFileStreamVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteRemoteFontFileStreamVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.DirectWrite.IDWriteRemoteFontFileStream>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteTextAnalysisSinkVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.DirectWrite.IDWriteTextAnalysisSink>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteFontFileLoaderVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteRemoteFontFileLoaderVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.DirectWrite.IDWriteRemoteFontFileLoader>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteFontFileStreamVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteRemoteFontFileStreamVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.DirectWrite.IDWriteRemoteFontFileStream>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteTextAnalysisSinkVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.DirectWrite.IDWriteTextAnalysisSink>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
         // TextAnalysisSink1 extends TextAnalysisSink by one table. The source pair just below
         // follows the same shape.
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteTextAnalysisSinkVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteTextAnalysisSink1Vtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.DirectWrite.IDWriteTextAnalysisSink1>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteTextAnalysisSourceVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.DirectWrite.IDWriteTextAnalysisSource>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteTextAnalysisSourceVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteTextAnalysisSource1Vtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.DirectWrite.IDWriteTextAnalysisSource1>();
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteTextAnalysisSinkVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteTextAnalysisSink1Vtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.DirectWrite.IDWriteTextAnalysisSink1>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteTextAnalysisSourceVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.DirectWrite.IDWriteTextAnalysisSource>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteTextAnalysisSourceVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteTextAnalysisSource1Vtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.DirectWrite.IDWriteTextAnalysisSource1>();
         // The text renderer's chain begins with PixelSnapping's table, which is its base here.
         // TextRenderer1 repeats both tables and adds one more.
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWritePixelSnappingVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteTextRendererVtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.DirectWrite.IDWriteTextRenderer>();
-        TypeDataStorage_17_1.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWritePixelSnappingVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteTextRendererVtbl.Vtbl);
-        TypeDataStorage_17_1.Add(Vortice.DirectWrite.IDWriteTextRenderer1Vtbl.Vtbl);
-        TypeDataStorage_17_1.Register<global::Vortice.DirectWrite.IDWriteTextRenderer1>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWritePixelSnappingVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteTextRendererVtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.DirectWrite.IDWriteTextRenderer>();
+        registrationHelper.Add(SharpGen.Runtime.ComObjectVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWritePixelSnappingVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteTextRendererVtbl.Vtbl);
+        registrationHelper.Add(Vortice.DirectWrite.IDWriteTextRenderer1Vtbl.Vtbl);
+        registrationHelper.Register<global::Vortice.DirectWrite.IDWriteTextRenderer1>();
         // PreserveMe asks the trimmer to keep CustomEffectBase and TextRendererBase. Removing
         // these calls lets trimming discard either type when nothing else in the app keeps it.
         SharpGen.Runtime.Trimming.TrimmingHelpers.PreserveMe<global::Vortice.Direct2D1.CustomEffectBase>();

@@ -90,7 +90,7 @@ internal static partial class SharpGenModuleInitializer
             // to native code. It needs a source vtable in addition to its id, and its id is set on
             // the line above.
             SharpGen.Runtime.TypeDataStorage.Storage<Vortice.DXGI.IVirtualSurfaceUpdatesCallbackNative>.SourceVtbl = Vortice.DXGI.IVirtualSurfaceUpdatesCallbackNativeVtbl.Vtbl;
-            // The tables are collected in this helper first. The registration on line 84 runs only
+            // The tables are collected in this helper first. The registration below runs only
             // after both are added, so it sees the shared COM object table and the callback's own
             // table together.
             SharpGen.Runtime.TypeDataRegistrationHelper registrationHelper = default;

@@ -284,7 +284,7 @@ namespace Vortice.DirectWrite {
 
     /// <summary>
     /// Shadow for a remote font file stream; the four callbacks sit after the base stream methods
-    /// in slots 3 to 6.
+    /// in slots 7 to 10.
     /// </summary>
     internal unsafe class IDWriteRemoteFontFileStreamShadow: IDWriteFontFileStreamShadow
     {

@@ -32,8 +32,7 @@ namespace Vortice.Direct2D1
 
       try
       {
-        var _primitiveBlendLocalCopy = (Vortice.Direct2D1.PrimitiveBlend) _primitiveBlend;
-        var primitiveBlend = _primitiveBlendLocalCopy;
+        var primitiveBlend = (Vortice.Direct2D1.PrimitiveBlend) _primitiveBlend;
         ID2D1CommandSink1.SetPrimitiveBlend1(primitiveBlend);
         return Result.Ok.Code;
       }

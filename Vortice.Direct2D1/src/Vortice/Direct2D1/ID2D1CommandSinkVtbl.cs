@@ -79,8 +79,7 @@ namespace Vortice.Direct2D1
       {
         // The cast does not validate the value. An undefined int reaches SetAntialiasMode as an
         // unnamed AntialiasMode, so the receiver must handle that case.
-        var _antialiasModeLocalCopy = (Vortice.Direct2D1.AntialiasMode) _antialiasMode;
-        var antialiasMode = _antialiasModeLocalCopy;
+        var antialiasMode = (Vortice.Direct2D1.AntialiasMode) _antialiasMode;
         ID2D1CommandSink.SetAntialiasMode(antialiasMode);
         return Result.Ok.Code;
       }
@@ -100,9 +99,7 @@ namespace Vortice.Direct2D1
       try
       {
         // The two tags are passed through unchanged as 64-bit values.
-        var tag1 = _tag1;
-        var tag2 = _tag2;
-        ID2D1CommandSink.SetTags( tag1, tag2 );
+        ID2D1CommandSink.SetTags( _tag1, _tag2 );
         return Result.Ok.Code;
       }
       catch (System.Exception ex)
@@ -122,8 +119,7 @@ namespace Vortice.Direct2D1
       {
         // This cast is unchecked, so out-of-range values reach the receiver as an unnamed
         // TextAntialiasMode.
-        var _textAntialiasModeLocalCopy = (Vortice.Direct2D1.TextAntialiasMode) _textAntialiasMode;
-        var textAntialiasMode = _textAntialiasModeLocalCopy;
+        var textAntialiasMode = (Vortice.Direct2D1.TextAntialiasMode) _textAntialiasMode;
         ID2D1CommandSink.SetTextAntialiasMode(textAntialiasMode);
         return Result.Ok.Code;
       }
@@ -143,14 +139,13 @@ namespace Vortice.Direct2D1
       try
       {
         
-        Vortice.DirectWrite.IDWriteRenderingParams _textRenderingParamsLocalCopy = null;
+        Vortice.DirectWrite.IDWriteRenderingParams textRenderingParams = null;
         {
           var __nint = ((IntPtr)_textRenderingParams);
           // A null pointer becomes a null rendering params object. SetTextRenderingParams must
           // therefore accept null.
-          _textRenderingParamsLocalCopy = __nint == IntPtr.Zero ? null : new Vortice.DirectWrite.IDWriteRenderingParams(__nint);
+          textRenderingParams = __nint == IntPtr.Zero ? null : new Vortice.DirectWrite.IDWriteRenderingParams(__nint);
         }
-        var textRenderingParams = _textRenderingParamsLocalCopy;
         ID2D1CommandSink.SetTextRenderingParams(textRenderingParams);
         return Result.Ok.Code;
       }
@@ -193,8 +188,7 @@ namespace Vortice.Direct2D1
       {
         // This cast is unchecked, so out-of-range values reach the receiver as an unnamed
         // PrimitiveBlend.
-        var _primitiveBlendLocalCopy = (Vortice.Direct2D1.PrimitiveBlend) _primitiveBlend;
-        var primitiveBlend = _primitiveBlendLocalCopy;
+        var primitiveBlend = (Vortice.Direct2D1.PrimitiveBlend) _primitiveBlend;
         ID2D1CommandSink.SetPrimitiveBlend(primitiveBlend);
         return Result.Ok.Code;
       }
@@ -215,8 +209,7 @@ namespace Vortice.Direct2D1
       {
         // This cast is unchecked, so out-of-range values reach the receiver as an unnamed
         // UnitMode.
-        var _unitModeLocalCopy = (Vortice.Direct2D1.UnitMode) _unitMode;
-        var unitMode = _unitModeLocalCopy;
+        var unitMode = (Vortice.Direct2D1.UnitMode) _unitMode;
         ID2D1CommandSink.SetUnitMode(unitMode);
         return Result.Ok.Code;
       }
@@ -255,7 +248,6 @@ namespace Vortice.Direct2D1
 
       try
       {
-        var baselineOrigin = _baselineOrigin;
         
         
         Vortice.DirectWrite.GlyphRun glyphRun = null;
@@ -279,20 +271,18 @@ namespace Vortice.Direct2D1
           	glyphRunDescription.__MarshalFrom(ref __unionSource);
         }
         
-        ID2D1Brush _foregroundBrushLocalCopy = null;
+        ID2D1Brush foregroundBrush = null;
         {
           var __nint = ((IntPtr)_foregroundBrush);
           // A null brush pointer is passed as a null brush. Any other pointer is wrapped in a new
           // managed ID2D1Brush on each call, so two calls with the same native brush give
           // different wrapper instances.
-          _foregroundBrushLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
+          foregroundBrush = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
         }
-        var foregroundBrush = _foregroundBrushLocalCopy;
         // The int is cast without a range check. A value outside the defined members reaches the
         // receiver as an unnamed MeasuringMode.
-        var _measuringModeLocalCopy = (Vortice.DCommon.MeasuringMode) _measuringMode;
-        var measuringMode = _measuringModeLocalCopy;
-        ID2D1CommandSink.DrawGlyphRun(baselineOrigin, glyphRun, glyphRunDescription, foregroundBrush, measuringMode);
+        var measuringMode = (Vortice.DCommon.MeasuringMode) _measuringMode;
+        ID2D1CommandSink.DrawGlyphRun(_baselineOrigin, glyphRun, glyphRunDescription, foregroundBrush, measuringMode);
         return Result.Ok.Code;
       }
       catch (System.Exception ex)
@@ -310,26 +300,21 @@ namespace Vortice.Direct2D1
 
       try
       {
-        var point0 = _point0;
-        var point1 = _point1;
         
-        ID2D1Brush _brushLocalCopy = null;
+        ID2D1Brush brush = null;
         {
           var __nint = ((IntPtr)_brush);
           // A null brush or stroke style pointer becomes a null argument, so DrawLine must accept
           // null for both.
-          _brushLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
+          brush = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
         }
-        var brush = _brushLocalCopy;
-        var strokeWidth = _strokeWidth;
         
-        ID2D1StrokeStyle _strokeStyleLocalCopy = null;
+        ID2D1StrokeStyle strokeStyle = null;
         {
           var __nint = ((IntPtr)_strokeStyle);
-          _strokeStyleLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1StrokeStyle(__nint);
+          strokeStyle = __nint == IntPtr.Zero ? null : new ID2D1StrokeStyle(__nint);
         }
-        var strokeStyle = _strokeStyleLocalCopy;
-        ID2D1CommandSink.DrawLine(point0, point1, brush, strokeWidth, strokeStyle);
+        ID2D1CommandSink.DrawLine(_point0, _point1, brush, _strokeWidth, strokeStyle);
         return Result.Ok.Code;
       }
       catch (System.Exception ex)
@@ -348,30 +333,26 @@ namespace Vortice.Direct2D1
       try
       {
         
-        ID2D1Geometry _geometryLocalCopy = null;
+        ID2D1Geometry geometry = null;
         {
           var __nint = ((IntPtr)_geometry);
           // Geometry, brush and stroke style each map a null pointer to null, so the receiver gets
           // null for any of them that the native caller left out.
-          _geometryLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Geometry(__nint);
+          geometry = __nint == IntPtr.Zero ? null : new ID2D1Geometry(__nint);
         }
-        var geometry = _geometryLocalCopy;
         
-        ID2D1Brush _brushLocalCopy = null;
+        ID2D1Brush brush = null;
         {
           var __nint = ((IntPtr)_brush);
-          _brushLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
+          brush = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
         }
-        var brush = _brushLocalCopy;
-        var strokeWidth = _strokeWidth;
         
-        ID2D1StrokeStyle _strokeStyleLocalCopy = null;
+        ID2D1StrokeStyle strokeStyle = null;
         {
           var __nint = ((IntPtr)_strokeStyle);
-          _strokeStyleLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1StrokeStyle(__nint);
+          strokeStyle = __nint == IntPtr.Zero ? null : new ID2D1StrokeStyle(__nint);
         }
-        var strokeStyle = _strokeStyleLocalCopy;
-        ID2D1CommandSink.DrawGeometry( geometry, brush, strokeWidth, strokeStyle);
+        ID2D1CommandSink.DrawGeometry( geometry, brush, _strokeWidth, strokeStyle);
         return Result.Ok.Code;
       }
       catch (System.Exception ex)
@@ -393,21 +374,18 @@ namespace Vortice.Direct2D1
         // RawRectF.
         var rect = Unsafe.AsRef<RawRectF>(_rect);
         
-        ID2D1Brush _brushLocalCopy = null;
+        ID2D1Brush brush = null;
         {
           var __nint = ((IntPtr)_brush);
-          _brushLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
+          brush = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
         }
-        var brush = _brushLocalCopy;
-        var strokeWidth = _strokeWidth;
         
-        ID2D1StrokeStyle _strokeStyleLocalCopy = null;
+        ID2D1StrokeStyle strokeStyle = null;
         {
           var __nint = ((IntPtr)_strokeStyle);
-          _strokeStyleLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1StrokeStyle(__nint);
+          strokeStyle = __nint == IntPtr.Zero ? null : new ID2D1StrokeStyle(__nint);
         }
-        var strokeStyle = _strokeStyleLocalCopy;
-        ID2D1CommandSink.DrawRectangle(rect, brush, strokeWidth, strokeStyle);
+        ID2D1CommandSink.DrawRectangle(rect, brush, _strokeWidth, strokeStyle);
         return Result.Ok.Code;
       }
       catch (System.Exception ex)
@@ -426,25 +404,22 @@ namespace Vortice.Direct2D1
       try
       {
         
-        ID2D1Bitmap _bitmapLocalCopy = null;
+        ID2D1Bitmap bitmap = null;
         {
           var __nint = ((IntPtr)_bitmap);
-          _bitmapLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Bitmap(__nint);
+          bitmap = __nint == IntPtr.Zero ? null : new ID2D1Bitmap(__nint);
         }
-        var bitmap = _bitmapLocalCopy;
         // A null destination rectangle becomes default(RawRectF), which is all zero. Because of
         // this, a missing rectangle and an explicit zero-sized one reach DrawBitmap identically.
         var destinationRectangle = (_destinationRectangle == null) ? default(RawRectF) : Unsafe.AsRef<RawRectF>(_destinationRectangle);
-        var opacity = _opacity;
-        var _interpolationModeLocalCopy = (Vortice.Direct2D1.InterpolationMode) _interpolationMode;
-        var interpolationMode = _interpolationModeLocalCopy;
+        var interpolationMode = (Vortice.Direct2D1.InterpolationMode) _interpolationMode;
         // A null source rectangle is also turned into a zero RawRectF, so the receiver cannot tell
         // it apart from an explicit zero rectangle.
         var sourceRectangle = (_sourceRectangle == null) ? default(RawRectF) : Unsafe.AsRef<RawRectF>(_sourceRectangle);
         // A null perspective transform becomes default(Matrix4x4), which is all zero rather than
         // the identity matrix.
         var perspectiveTransform = (_perspectiveTransform == null) ? default(Matrix4x4) : Unsafe.AsRef<Matrix4x4>(_perspectiveTransform);
-        ID2D1CommandSink.DrawBitmap(bitmap, destinationRectangle, opacity, interpolationMode, sourceRectangle, perspectiveTransform);
+        ID2D1CommandSink.DrawBitmap(bitmap, destinationRectangle, _opacity, interpolationMode, sourceRectangle, perspectiveTransform);
         return Result.Ok.Code;
       }
       catch (System.Exception ex)
@@ -463,22 +438,19 @@ namespace Vortice.Direct2D1
       try
       {
         
-        ID2D1Image _imageLocalCopy = null;
+        ID2D1Image image = null;
         {
           var __nint = ((IntPtr)_image);
-          _imageLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Image(__nint);
+          image = __nint == IntPtr.Zero ? null : new ID2D1Image(__nint);
         }
-        var image = _imageLocalCopy;
         // A null target offset becomes the zero vector, and a null image rectangle becomes a zero
         // RawRectF. In both cases the receiver cannot tell that the pointer was missing.
         var targetOffset = (_targetOffset == null) ? default(PointF) : Unsafe.AsRef<PointF>(_targetOffset);
         var imageRectangle = (_imageRectangle == null) ? default(RawRectF) : Unsafe.AsRef<RawRectF>(_imageRectangle);
-        var _interpolationModeLocalCopy = (Vortice.Direct2D1.InterpolationMode) _interpolationMode;
-        var interpolationMode = _interpolationModeLocalCopy;
+        var interpolationMode = (Vortice.Direct2D1.InterpolationMode) _interpolationMode;
         // The composite mode is cast from an int without a range check, so undefined values reach
         // DrawImage as unnamed members.
-        var _compositeModeLocalCopy = (Vortice.Direct2D1.CompositeMode) _compositeMode;
-        var compositeMode = _compositeModeLocalCopy;
+        var compositeMode = (Vortice.Direct2D1.CompositeMode) _compositeMode;
         ID2D1CommandSink.DrawImage(image, targetOffset, imageRectangle, interpolationMode, compositeMode);
         return Result.Ok.Code;
       }
@@ -498,12 +470,11 @@ namespace Vortice.Direct2D1
       try
       {
         
-        ID2D1GdiMetafile _gdiMetafileLocalCopy = null;
+        ID2D1GdiMetafile gdiMetafile = null;
         {
           var __nint = ((IntPtr)_gdiMetafile);
-          _gdiMetafileLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1GdiMetafile(__nint);
+          gdiMetafile = __nint == IntPtr.Zero ? null : new ID2D1GdiMetafile(__nint);
         }
-        var gdiMetafile = _gdiMetafileLocalCopy;
         // A null offset becomes the zero vector, which is indistinguishable from an explicit
         // offset of (0, 0).
         var targetOffset = (_targetOffset == null) ? default(PointF) : Unsafe.AsRef<PointF>(_targetOffset);
@@ -526,19 +497,17 @@ namespace Vortice.Direct2D1
       try
       {
         
-        ID2D1Mesh _meshLocalCopy = null;
+        ID2D1Mesh mesh = null;
         {
           var __nint = ((IntPtr)_mesh);
-          _meshLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Mesh(__nint);
+          mesh = __nint == IntPtr.Zero ? null : new ID2D1Mesh(__nint);
         }
-        var mesh = _meshLocalCopy;
         
-        ID2D1Brush _brushLocalCopy = null;
+        ID2D1Brush brush = null;
         {
           var __nint = ((IntPtr)_brush);
-          _brushLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
+          brush = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
         }
-        var brush = _brushLocalCopy;
         ID2D1CommandSink.FillMesh( mesh, brush);
         return Result.Ok.Code;
       }
@@ -558,19 +527,17 @@ namespace Vortice.Direct2D1
       try
       {
         
-        ID2D1Bitmap _opacityMaskLocalCopy = null;
+        ID2D1Bitmap opacityMask = null;
         {
           var __nint = ((IntPtr)_opacityMask);
-          _opacityMaskLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Bitmap(__nint);
+          opacityMask = __nint == IntPtr.Zero ? null : new ID2D1Bitmap(__nint);
         }
-        var opacityMask = _opacityMaskLocalCopy;
         
-        ID2D1Brush _brushLocalCopy = null;
+        ID2D1Brush brush = null;
         {
           var __nint = ((IntPtr)_brush);
-          _brushLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
+          brush = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
         }
-        var brush = _brushLocalCopy;
         // Null destination and source rectangles both become zero RawRectF values before
         // FillOpacityMask is called.
         var destinationRectangle = (_destinationRectangle == null) ? default(RawRectF) : Unsafe.AsRef<RawRectF>(_destinationRectangle);
@@ -594,28 +561,25 @@ namespace Vortice.Direct2D1
       try
       {
         
-        ID2D1Geometry _geometryLocalCopy = null;
+        ID2D1Geometry geometry = null;
         {
           var __nint = ((IntPtr)_geometry);
-          _geometryLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Geometry(__nint);
+          geometry = __nint == IntPtr.Zero ? null : new ID2D1Geometry(__nint);
         }
-        var geometry = _geometryLocalCopy;
         
-        ID2D1Brush _brushLocalCopy = null;
+        ID2D1Brush brush = null;
         {
           var __nint = ((IntPtr)_brush);
-          _brushLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
+          brush = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
         }
-        var brush = _brushLocalCopy;
         
-        ID2D1Brush _opacityBrushLocalCopy = null;
+        ID2D1Brush opacityBrush = null;
         {
           var __nint = ((IntPtr)_opacityBrush);
           // An opacity brush pointer of null is passed as a null brush. FillGeometry must accept
           // that case.
-          _opacityBrushLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
+          opacityBrush = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
         }
-        var opacityBrush = _opacityBrushLocalCopy;
         ID2D1CommandSink.FillGeometry( geometry, brush, opacityBrush);
         return Result.Ok.Code;
       }
@@ -637,12 +601,11 @@ namespace Vortice.Direct2D1
         // The rectangle pointer is read without a null check, so it must be valid.
         var rect = Unsafe.AsRef<RawRectF>(_rect);
         
-        ID2D1Brush _brushLocalCopy = null;
+        ID2D1Brush brush = null;
         {
           var __nint = ((IntPtr)_brush);
-          _brushLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
+          brush = __nint == IntPtr.Zero ? null : new ID2D1Brush(__nint);
         }
-        var brush = _brushLocalCopy;
         ID2D1CommandSink.FillRectangle(rect, brush);
         return Result.Ok.Code;
       }
@@ -664,8 +627,7 @@ namespace Vortice.Direct2D1
         // The clip rectangle pointer is read without a null check, so it must point to a valid
         // RawRectF. The antialias mode is cast without validation.
         var clipRect = Unsafe.AsRef<RawRectF>(_clipRect);
-        var _antialiasModeLocalCopy = (Vortice.Direct2D1.AntialiasMode) _antialiasMode;
-        var antialiasMode = _antialiasModeLocalCopy;
+        var antialiasMode = (Vortice.Direct2D1.AntialiasMode) _antialiasMode;
         ID2D1CommandSink.PushAxisAlignedClip(clipRect, antialiasMode);
         return Result.Ok.Code;
       }
@@ -692,13 +654,12 @@ namespace Vortice.Direct2D1
           layerParameters1.__MarshalFrom(ref __unionSource);
         }
         
-        ID2D1Layer _layerLocalCopy = null;
+        ID2D1Layer layer = null;
         {
           var __nint = ((IntPtr)_layer);
           // A null layer pointer is passed as a null layer.
-          _layerLocalCopy = __nint == IntPtr.Zero ? null : new ID2D1Layer(__nint);
+          layer = __nint == IntPtr.Zero ? null : new ID2D1Layer(__nint);
         }
-        var layer = _layerLocalCopy;
         // PushLayer receives the parameters by ref, but they are a local copy, so changes the
         // receiver makes never reach native memory.
         ID2D1CommandSink.PushLayer(ref layerParameters1, layer);

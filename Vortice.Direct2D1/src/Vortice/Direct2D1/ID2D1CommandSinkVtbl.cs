@@ -760,7 +760,7 @@ namespace Vortice.Direct2D1
       (nint)(delegate* unmanaged[Stdcall ]<IntPtr, int, int>)&SetPrimitiveBlendImpl_,
       (nint)(delegate* unmanaged[Stdcall ]<IntPtr, int, int>)&SetUnitModeImpl_,
       (nint)(delegate* unmanaged[Stdcall ]<IntPtr, void*, int>)&ClearImpl_,
-      (nint)Marshal.GetFunctionPointerForDelegate(ID2D1CommandSinkVtbl.DrawGlyphRunDelegateCache_),
+      Marshal.GetFunctionPointerForDelegate(ID2D1CommandSinkVtbl.DrawGlyphRunDelegateCache_),
       (nint)(delegate* unmanaged[Stdcall ]<IntPtr, PointF, PointF, void*, float, void*, int>)&DrawLineImpl_,
       (nint)(delegate* unmanaged[Stdcall ]<IntPtr, void*, void*, float, void*, int>)&DrawGeometryImpl_,
       (nint)(delegate* unmanaged[Stdcall ]<IntPtr, void*, void*, float, void*, int>)&DrawRectangleImpl_,
@@ -772,7 +772,7 @@ namespace Vortice.Direct2D1
       (nint)(delegate* unmanaged[Stdcall ]<IntPtr, void*, void*, void*, int>)&FillGeometryImpl_,
       (nint)(delegate* unmanaged[Stdcall ]<IntPtr, void*, void*, int>)&FillRectangleImpl_,
       (nint)(delegate* unmanaged[Stdcall ]<IntPtr, void*, int, int>)&PushAxisAlignedClipImpl_,
-      (nint)Marshal.GetFunctionPointerForDelegate(ID2D1CommandSinkVtbl.PushLayerDelegateCache_),
+      Marshal.GetFunctionPointerForDelegate(ID2D1CommandSinkVtbl.PushLayerDelegateCache_),
       (nint)(delegate* unmanaged[Stdcall ]<IntPtr, int>)&PopAxisAlignedClipImpl_,
       (nint)(delegate* unmanaged[Stdcall ]<IntPtr, int>)&PopLayerImpl_,
     };

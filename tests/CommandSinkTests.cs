@@ -182,10 +182,10 @@ public unsafe class CommandSinkTests
         var sink = new Sink { Thrown = new ArgumentException("bad value") };
         IntPtr p = SinkPtr(sink);
         // SetUnitMode in the first interface, DrawInk in ID2D1CommandSink2.
-        Assert.Equal(unchecked((int)0x80070057), ((delegate* unmanaged[Stdcall]<IntPtr, int, int>)Native.Slot(p, 11))(p, 1));
+        Assert.Equal(Result.InvalidArg.Code, ((delegate* unmanaged[Stdcall]<IntPtr, int, int>)Native.Slot(p, 11))(p, 1));
         Assert.Same(sink.Thrown, sink.Raised);
         sink.Thrown = new NotImplementedException();
-        Assert.Equal(unchecked((int)0x80004001), ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, int>)Native.Slot(p, 29))(p, Other, Brush, Other));
+        Assert.Equal(Result.NotImplemented.Code, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, int>)Native.Slot(p, 29))(p, Other, Brush, Other));
         Assert.Same(sink.Thrown, sink.Raised);
         Assert.Equal(new object[] { "DrawInk", Other, Brush, Other }, sink.Calls[1]);
     }

@@ -178,7 +178,7 @@ public unsafe class Direct2D1CallbackTests
         ((delegate* unmanaged[Stdcall]<IntPtr, Vector2, void>)Native.Slot(p, 10))(p, new Vector2(1, 2));
         Assert.Same(sink.Thrown, sink.Raised);
         sink.Raised = null;
-        Assert.Equal(unchecked((int)0x80070057), ((delegate* unmanaged[Stdcall]<IntPtr, int>)Native.Slot(p, 9))(p));
+        Assert.Equal(Result.InvalidArg.Code, ((delegate* unmanaged[Stdcall]<IntPtr, int>)Native.Slot(p, 9))(p));
         Assert.Same(sink.Thrown, sink.Raised);
 
         var xform = new Xform { Thrown = new InvalidOperationException() };

@@ -14,8 +14,6 @@ namespace Vortice.Tests;
 /// <summary>DirectWrite's side of font loading, text analysis and rendering, played by the tests.</summary>
 public unsafe class DirectWriteCallbackTests
 {
-    private const int InvalidArg = unchecked((int)0x80070057);
-
     // The native layouts (64-bit) of DWRITE_GLYPH_RUN, DWRITE_GLYPH_RUN_DESCRIPTION and DWRITE_UNDERLINE.
     private struct NativeGlyphRun { public IntPtr FontFace; public float FontSize; public int GlyphCount; public ushort* Indices; public float* Advances, Offsets; public int IsSideways, BidiLevel; }
     private struct NativeDescription { public IntPtr LocaleName, Text; public int Length; public ushort* ClusterMap; public int TextPosition; }
@@ -319,7 +317,7 @@ public unsafe class DirectWriteCallbackTests
         var source = new Source { Fail = true };
         IntPtr p = Native.Ptr<IDWriteTextAnalysisSource>(source), text;
         int length;
-        Assert.Equal(InvalidArg, ((delegate* unmanaged[Stdcall]<IntPtr, int, IntPtr*, int*, int>)Native.Slot(p, 4))(p, 6, &text, &length));
+        Assert.Equal(Result.InvalidArg.Code, ((delegate* unmanaged[Stdcall]<IntPtr, int, IntPtr*, int*, int>)Native.Slot(p, 4))(p, 6, &text, &length));
         Assert.IsType<ArgumentException>(source.Raised);
         // Slots without an HRESULT: the exception reaches the callback, and DirectWrite gets the fallback value or nothing.
         Assert.Equal((int)ReadingDirection.LeftToRight, ((delegate* unmanaged[Stdcall]<IntPtr, int>)Native.Slot(p, 5))(p));
@@ -333,7 +331,7 @@ public unsafe class DirectWriteCallbackTests
         // and goes back to DirectWrite as that HRESULT.
         var renderer = new Renderer();
         IntPtr r = Native.Ptr<IDWriteTextRenderer>(renderer), inline = Native.Ptr<IDWriteInlineObject>(new InlineObject { Thrown = new ArgumentException() });
-        Assert.Equal(InvalidArg, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, float, float, IntPtr, int, int, IntPtr, int>)Native.Slot(r, 9))(r, 0, 0, 0, inline, 0, 0, 0));
-        Assert.Equal(InvalidArg, Assert.IsType<SharpGenException>(renderer.Raised).ResultCode.Code);
+        Assert.Equal(Result.InvalidArg.Code, ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, float, float, IntPtr, int, int, IntPtr, int>)Native.Slot(r, 9))(r, 0, 0, 0, inline, 0, 0, 0));
+        Assert.Equal(Result.InvalidArg.Code, Assert.IsType<SharpGenException>(renderer.Raised).ResultCode.Code);
     }
 }

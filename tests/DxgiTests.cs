@@ -31,7 +31,7 @@ public class DxgiTests
         Assert.Equal(1, callback.Calls);
 
         var failing = new Updates { Thrown = new ArgumentException("bad") };
-        Assert.Equal(unchecked((int)0x80070057), CallUpdatesNeeded(failing));
+        Assert.Equal(Result.InvalidArg.Code, CallUpdatesNeeded(failing));
         Assert.Same(failing.Thrown, failing.Raised);
     }
 

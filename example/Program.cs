@@ -1,5 +1,5 @@
-// Plays Direct2D's part for one job: Direct2D streams a GDI metafile's records to a sink through
-// the sink's vtable. Run with: dotnet run --project example
+// Plays Direct2D's part for a GDI metafile sink: Direct2D streams a metafile's records to the
+// sink through the sink's vtable. Run with: dotnet run --project example
 using System;
 using System.Runtime.InteropServices;
 using SharpGen.Runtime;

@@ -9,7 +9,7 @@ namespace Vortice.Tests;
 
 public class CoreTests
 {
-    private sealed class Anything : Vortice.DXGI.IVirtualSurfaceUpdatesCallbackNativeBase
+    private sealed class NativeObject : Vortice.DXGI.IVirtualSurfaceUpdatesCallbackNativeBase
     {
         public override void UpdatesNeeded() { }
     }
@@ -35,7 +35,7 @@ public class CoreTests
     public unsafe void WinRTExposesTheAdapterFactoryAsIDisposable()
     {
         // Any COM object serves as the factory's native object; the wrapper's Close releases one reference.
-        var native = new Anything();
+        var native = new NativeObject();
         IntPtr nativePtr = Native.Ptr<Vortice.DXGI.IVirtualSurfaceUpdatesCallbackNative>(native);
         Marshal.AddRef(nativePtr);
         var factory = new IDXCoreAdapterFactory1(nativePtr);
